@@ -1,0 +1,13 @@
+/// <summary>
+/// A platform bridge for one rewarded-video zone.
+/// </summary>
+public interface IFlybMobRewardedVideoBridge
+{
+    void Load();
+
+    void Show();
+
+    bool IsLoaded();
+
+    void OnDestroy();
+}
