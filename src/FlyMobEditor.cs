@@ -12,36 +12,36 @@ public class FlyMobEditor : IFlyMob
     /// The argument is discarded, so a later getter still returns false.
     /// </summary>
     public void SetDebugMode(bool debugMode) {
-        Debug.Log("SetDebugMode:SetDebugMode()");
+        Debug.Log("FlyMobEditor:SetDebugMode()");
     }
 
     public bool IsCoppa() {
-        Debug.Log("SetDebugMode:IsCoppa()");
+        Debug.Log("FlyMobEditor:IsCoppa()");
 
         return false;
     }
 
     public void SetCoppa(bool coppa) {
-        Debug.Log("SetDebugMode:SetCoppa()");
+        Debug.Log("FlyMobEditor:SetCoppa()");
     }
 
     public bool IsDnt() {
-        Debug.Log("SetDebugMode:IsDnt()");
+        Debug.Log("FlyMobEditor:IsDnt()");
 
         return false;
     }
 
     public void SetDnt(bool dnt) {
-        Debug.Log("SetDebugMode:SetDnt()");
+        Debug.Log("FlyMobEditor:SetDnt()");
     }
 
     public bool IsTesting() {
-        Debug.Log("SetDebugMode:IsTesting()");
+        Debug.Log("FlyMobEditor:IsTesting()");
 
         return false;
     }
 
     public void SetTesting(bool testing) {
-        Debug.Log("SetDebugMode:SetTesting()");
+        Debug.Log("FlyMobEditor:SetTesting()");
     }
 }

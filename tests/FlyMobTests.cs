@@ -53,6 +53,29 @@ public class FlyMobTests
     }
 
     [Fact]
+    public void EditorFlagsLogTheirOwnNamesAndStayFalse() {
+        FlyMobEditor editor = new FlyMobEditor();
+        bool coppa = true;
+        string log = CaptureLog(() => {
+            editor.SetDebugMode(true);
+            editor.IsDebugMode();
+            editor.SetCoppa(true);
+            coppa = editor.IsCoppa();
+            editor.SetDnt(true);
+            editor.IsDnt();
+            editor.SetTesting(true);
+            editor.IsTesting();
+        });
+
+        Assert.Equal(new[] {
+            "FlyMobEditor:SetDebugMode()", "FlyMobEditor:IsDebugMode()", "FlyMobEditor:SetCoppa()",
+            "FlyMobEditor:IsCoppa()", "FlyMobEditor:SetDnt()", "FlyMobEditor:IsDnt()",
+            "FlyMobEditor:SetTesting()", "FlyMobEditor:IsTesting()" },
+            log.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        Assert.False(coppa);
+    }
+
+    [Fact]
     public void StaticAdapterLoadsAndShowsTheZonesInterstitial() {
         string loaded = CaptureLog(() => FlyMobInterstitialStaticAdapter.Load(7));
         Assert.Contains("FlyMobInterstitialEditorBridge:Constructor(). You inited ad with zoneId 7", loaded);
