@@ -18,7 +18,18 @@ public class FlyMob
         {
             if (_flyMobInstance == null)
             {
-                _flyMobInstance = new FlyMobAndroid();
+                if (Application.platform == RuntimePlatform.Android)
+                {
+                    _flyMobInstance = new FlyMobAndroid();
+                }
+                else if (Application.platform == RuntimePlatform.IPhonePlayer)
+                {
+                    _flyMobInstance = new FlyMobIos();
+                }
+                else
+                {
+                    _flyMobInstance = new FlyMobEditor();
+                }
             }
 
             return _flyMobInstance;

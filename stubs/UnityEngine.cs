@@ -17,6 +17,22 @@ namespace UnityEngine
     }
 
     /// <summary>
+    /// The platform the game runs on: Android, whose Java class has a stand-in, unless a caller sets
+    /// another.
+    /// </summary>
+    public class Application
+    {
+        public static RuntimePlatform platform { get; set; } = RuntimePlatform.Android;
+    }
+
+    public enum RuntimePlatform
+    {
+        Android,
+        IPhonePlayer,
+        LinuxEditor
+    }
+
+    /// <summary>
     /// Unity's JNI handle on a Java class. No Java runs here, so static calls go to the C# class
     /// whose full name is the Java class name, and return what its method of that name returns.
     /// </summary>

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using UnityEngine;
 using Xunit;
 
 // The flags live in static state and the log in standard output, so no two tests run at once.
@@ -37,11 +39,36 @@ public class FlyMobTests
         return log.ToString();
     }
 
+    /// <summary>
+    /// Sets the platform and drops the facade's cached implementation, so its next call picks anew.
+    /// </summary>
+    static void RunFacadeOn(RuntimePlatform platform) {
+        Application.platform = platform;
+        typeof(FlyMob).GetField("_flyMobInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+    }
+
     [Fact]
-    public void FacadeFlagsReachTheAndroidSdk() {
-        AssertFlagsKept(
-            new Action<bool>[] { FlyMob.SetDebugMode, FlyMob.SetCoppa, FlyMob.SetDnt, FlyMob.SetTesting },
-            new Func<bool>[] { FlyMob.IsDebugMode, FlyMob.IsCoppa, FlyMob.IsDnt, FlyMob.IsTesting });
+    public void FacadeFlagsReachTheSdkOfItsPlatform() {
+        FlyMobIos ios = new FlyMobIos();
+        try {
+            RunFacadeOn(RuntimePlatform.Android);
+            AssertFlagsKept(
+                new Action<bool>[] { FlyMob.SetDebugMode, FlyMob.SetCoppa, FlyMob.SetDnt, FlyMob.SetTesting },
+                new Func<bool>[] { FlyMob.IsDebugMode, FlyMob.IsCoppa, FlyMob.IsDnt, FlyMob.IsTesting });
+
+            foreach (RuntimePlatform platform in new[] { RuntimePlatform.Android, RuntimePlatform.IPhonePlayer, RuntimePlatform.LinuxEditor }) {
+                RunFacadeOn(platform);
+                com.flymob.sdk.common.FlyMob.setCoppa(false);
+                ios.SetCoppa(false);
+                string log = CaptureLog(() => FlyMob.SetCoppa(true));
+
+                Assert.Equal(platform == RuntimePlatform.Android, com.flymob.sdk.common.FlyMob.isCoppa());
+                Assert.Equal(platform == RuntimePlatform.IPhonePlayer, ios.IsCoppa());
+                Assert.Equal(platform == RuntimePlatform.LinuxEditor, log.Contains("FlyMobEditor:SetCoppa()"));
+            }
+        } finally {
+            RunFacadeOn(RuntimePlatform.Android);
+        }
     }
 
     [Fact]
