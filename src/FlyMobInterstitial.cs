@@ -3,7 +3,7 @@
 /// </summary>
 public class FlyMobInterstitial
 {
-    private IFlybMobInterstitialBridge bridge;
+    private IFlyMobInterstitialBridge bridge;
 
     public FlyMobInterstitial(int zoneId) {
         bridge = new FlyMobInterstitialEditorBridge(zoneId, null);

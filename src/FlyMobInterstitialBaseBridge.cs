@@ -4,7 +4,7 @@ using UnityEngine;
 /// Shared base for full-screen ad bridges: it stores the zone and listener, and leaves loading and
 /// showing to platform subclasses.
 /// </summary>
-public abstract class FlyMobInterstitialBaseBridge : IFlybMobInterstitialBridge
+public abstract class FlyMobInterstitialBaseBridge : IFlyMobInterstitialBridge
 {
     /// <summary>
     /// Protected so subclasses can pass the zone to their native calls.

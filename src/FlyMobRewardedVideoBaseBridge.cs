@@ -4,7 +4,7 @@ using UnityEngine;
 /// Shared base for rewarded-video bridges; adds Started and Completed events to the full-screen
 /// event set.
 /// </summary>
-public abstract class FlyMobRewardedVideoBaseBridge : IFlybMobRewardedVideoBridge
+public abstract class FlyMobRewardedVideoBaseBridge : IFlyMobRewardedVideoBridge
 {
     protected int zoneId;
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// A platform bridge for one rewarded-video zone.
 /// </summary>
-public interface IFlybMobRewardedVideoBridge
+public interface IFlyMobRewardedVideoBridge
 {
     void Load();
 

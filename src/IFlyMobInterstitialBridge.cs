@@ -1,7 +1,7 @@
 /// <summary>
 /// A platform bridge for one full-screen ad zone.
 /// </summary>
-public interface IFlybMobInterstitialBridge
+public interface IFlyMobInterstitialBridge
 {
     void Load();
 
