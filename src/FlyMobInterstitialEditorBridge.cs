@@ -25,6 +25,6 @@ public class FlyMobInterstitialEditorBridge : FlyMobInterstitialBaseBridge {
     }
 
     public override void OnDestroy() {
-        Debug.Log(string.Format("FlyMobInterstitialEditorBridge:OnDestroy()."));
+        Debug.Log("FlyMobInterstitialEditorBridge:OnDestroy().");
     }
 }

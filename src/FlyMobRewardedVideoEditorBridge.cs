@@ -25,6 +25,6 @@ public class FlyMobRewardedVideoEditorBridge : FlyMobRewardedVideoBaseBridge {
     }
 
     public override void OnDestroy() {
-        Debug.Log(string.Format("FlyMobRewardedVideoEditorBridge:OnDestroy()."));
+        Debug.Log("FlyMobRewardedVideoEditorBridge:OnDestroy().");
     }
 }
